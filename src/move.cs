@@ -19,15 +19,16 @@ public float Gravity = 9.8f;
     {
         float vx = Input.GetAxis("Horizontal") * MovementSpeed;
         float vz = Input.GetAxis("Vertical") * MovementSpeed;
-        // Axes follow the facing direction; full diagonal input gives about 1.41 × MovementSpeed.
+        // Axes follow the facing direction; full diagonal input is held to MovementSpeed.
         Vector3 motion = transform.right * vx + transform.forward * vz;
+        motion = Vector3.ClampMagnitude(motion, MovementSpeed);
 
         if (motion.magnitude > 0)
         {
             SoundManager.instance.random(Sounds);
         }
 
-        characterController.Move((transform.right * vx + transform.forward * vz) * Time.deltaTime);
+        characterController.Move(motion * Time.deltaTime);
 
 
         // isGrounded reflects the horizontal Move just above, so this check must stay after it.
@@ -38,7 +39,7 @@ public float Gravity = 9.8f;
         else
         {
             velocity -= Gravity * Time.deltaTime;
-            characterController.Move(new Vector3(0, velocity, 0));
+            characterController.Move(new Vector3(0, velocity, 0) * Time.deltaTime);
         }
     }
 }

@@ -9,6 +9,11 @@ public static class Vector3Extensions
     {
         public float magnitude => vector.Length();
     }
+
+    extension(Vector3)
+    {
+        public static Vector3 ClampMagnitude(Vector3 vector, float maxLength) => vector.Length() > maxLength ? vector * (maxLength / vector.Length()) : vector;
+    }
 }
 
 public class SerializeField : System.Attribute
